@@ -6,7 +6,7 @@ using UnityEngine;
 /// cached. Calling a method again after the saved choice changes rewrites its labels in the new
 /// language.
 /// </summary>
-public class store_beach : MonoBehaviour {
+public partial class store_beach : MonoBehaviour {
 
    
 

@@ -19,7 +19,6 @@ public partial class store_beach : MonoBehaviour
 	public Sprite unselected;
 	GameObject cash_lbl;
 	public static bool isStoreOpened = false;
-	GameObject scoreMultiPlier_prompt;
 	GameObject buyCashPrompt;
 	GameObject extra;
 	
@@ -37,8 +36,6 @@ public partial class store_beach : MonoBehaviour
 	
 	GameObject free_store_prompt;
 	GameObject sry_panel2;
-	GameObject Panel_30DayPrompt;
-	GameObject multiplier_prompt_3x;
 	public Animator prompt_30_day_anim,prompt_3x_oneDay_anim;
 	GameObject Panel_dailyCoinBlast;
 	public Animator coinBlastPrompt_anim;
