@@ -339,7 +339,6 @@ public class OncashClick_beach : MonoBehaviour {
 		PlayerPrefs.SetInt("Total_Cash", manager.totalCash);
 		manager.xp_value = PlayerPrefs.GetFloat("xp_value");
 		manager.xp_level = PlayerPrefs.GetInt("xp_level");
-		manager.xp_value += temp2/2;
 		// The bar position runs from -50 to 50 while below full. For example, 250 XP at level 0
 		// gives 250 / 500 * 100 - 50 = 0.
 		final_pos = (((manager.xp_value)/(500*(manager.xp_level+1)))*100)-50;

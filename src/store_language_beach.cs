@@ -20,7 +20,6 @@ public class store_language_beach : MonoBehaviour {
 			{
 				GameObject panel = GameObject.Find(foodPanels[i]);
 				panel.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text = foodNames_english[i];
-				panel.transform.FindChild("buy_btn/Label").gameObject.GetComponent<UILabel>().text = "Buy";
 				panel.transform.FindChild("upgrade_data/upgrade_btn/Label").gameObject.GetComponent<UILabel>().text = "Upgrade";
 				panel.transform.FindChild("upgrade_data/upgraded").gameObject.GetComponent<UILabel>().text = "Upgraded";
 			}

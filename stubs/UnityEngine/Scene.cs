@@ -104,6 +104,13 @@ namespace UnityEngine
 			return AddComponent<T>();
 		}
 
+		/// <summary>Gets the component without adding one.</summary>
+		public bool TryGetComponent<T>(out T component) where T : Component
+		{
+			component = (T)components.Find(c => c is T);
+			return component != null;
+		}
+
 		public T AddComponent<T>() where T : Component, new()
 		{
 			T c = new T();
