@@ -313,9 +313,9 @@ public partial class store_beach : MonoBehaviour
 	/// shows 1500 and the bar fills to 2/4 = 0.5.
 	/// </summary>
 	private void buyLeafPlates(){
-		// Index count-1 is the price of the next purchase. After the increment, index count is
-		// shown as the upcoming price. The fifth entry exists so that the lookup at count 4 stays
-		// inside the array, even though the button is hidden by then.
+		// Index count-1 is the price of the next purchase, before the increment and, as the
+		// upcoming price, after it. At count 4 the button is hidden, so the last entries are never
+		// charged.
 		int [] plates_cashArray=new int[]{1200,1500,1800,1000,1000};
 
 		// Once the count reaches 4, the whole method does nothing, including the language refresh.
@@ -334,7 +334,7 @@ public partial class store_beach : MonoBehaviour
 					PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-plates_cashArray[PlayerPrefs.GetInt("plateCount_beach")-1]);
 					cash_lbl.GetComponent<UILabel>().text=PlayerPrefs.GetInt("Total_Cash").ToString();
 					PlayerPrefs.SetInt("plateCount_beach",PlayerPrefs.GetInt("plateCount_beach")+1);
-					panel_required.transform.FindChild("buy_btn/amount").gameObject.GetComponent<UILabel>().text=plates_cashArray[PlayerPrefs.GetInt("plateCount_beach")].ToString();
+					panel_required.transform.FindChild("buy_btn/amount").gameObject.GetComponent<UILabel>().text=plates_cashArray[PlayerPrefs.GetInt("plateCount_beach")-1].ToString();
 					// The cast to float is required; integer division would give 0 until the count
 					// reached 4.
 					panel_required.transform.FindChild("bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=(float)PlayerPrefs.GetInt("plateCount_beach")/(float)4;
