@@ -144,6 +144,7 @@ public static class Program
 			Type type = typeof(home).Assembly.GetType(pair[0].Substring(0, dot), true);
 			FieldInfo field = type.GetField(pair[0].Substring(dot + 1), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 			field.SetValue(null, Convert.ChangeType(pair[1], field.FieldType, CultureInfo.InvariantCulture));
+			EngineLoop.Run(1f);
 		}
 		else if (step.StartsWith("text:"))
 		{

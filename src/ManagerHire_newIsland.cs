@@ -1809,7 +1809,6 @@ public class ManagerHire_newIsland : MonoBehaviour {
 		{
 			PlayerPrefs.SetInt("manager1",1);
 			
-			StoreManagerScript.isManager1Buy = true;
 			PlayerPrefsX.SetBool("is_city1_manager1_active",true);
 			PlayerPrefsX.SetBool("is_city1_manager1_hire",true);
 			
