@@ -309,10 +309,6 @@ public class OncashClick_beach : MonoBehaviour {
 	{
 		// Starts from the number on the label, so the label must hold an integer or this throws.
 		int currentCash = System.Convert.ToInt32(current_cash.GetComponent<UILabel>().text);
-		// Stores the XP gain, half the cash by integer division, at once, before the count-up
-		// begins. For example, 15 cash gives 7 XP.
-		manager.xp_value += temp2/2;
-		PlayerPrefs.SetFloat("xp_value", manager.xp_value);
 		yield return new WaitForSeconds(0f);
 		manager.totalCash = PlayerPrefs.GetInt("Total_Cash");
 		// temp is an instance field, so each cash object counts on its own field. Both take their
@@ -339,6 +335,8 @@ public class OncashClick_beach : MonoBehaviour {
 		PlayerPrefs.SetInt("Total_Cash", manager.totalCash);
 		manager.xp_value = PlayerPrefs.GetFloat("xp_value");
 		manager.xp_level = PlayerPrefs.GetInt("xp_level");
+		// The XP gain is half the cash, by integer division: 15 cash gives 7 XP.
+		manager.xp_value += temp2/2;
 		// The bar position runs from -50 to 50 while below full. For example, 250 XP at level 0
 		// gives 250 / 500 * 100 - 50 = 0.
 		final_pos = (((manager.xp_value)/(500*(manager.xp_level+1)))*100)-50;
