@@ -225,7 +225,7 @@ namespace UnityEngine
 			return children[index];
 		}
 
-		/// <summary>Follows the path down the children by name and makes a missing child.</summary>
+		/// <summary>Follows the path down the children by name and makes a missing child, at its parent's place.</summary>
 		public Transform Find(string path)
 		{
 			Transform current = this;
@@ -236,6 +236,7 @@ namespace UnityEngine
 				{
 					next = new GameObject(part).transform;
 					next.parent = current;
+					next.localPosition = Vector3.zero;
 				}
 				current = next;
 			}
