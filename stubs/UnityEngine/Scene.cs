@@ -18,30 +18,16 @@ namespace UnityEngine
 			set { objectName = value; }
 		}
 
-		public static void Destroy(Object obj)
-		{
-			Destroy(obj, 0f);
-		}
-
 		/// <summary>Removes the object at the end of the frame that is t seconds away.</summary>
 		public static void Destroy(Object obj, float t)
 		{
 			EngineLoop.ScheduleDestroy(obj, t);
 		}
 
-		/// <summary>Copies a GameObject with its tag and children; the copy carries no components.</summary>
+		/// <summary>A copy of the (blank) object in the scene; no prefab content exists to copy.</summary>
 		public static Object Instantiate(Object original)
 		{
-			GameObject source = (GameObject)original;
-			GameObject copy = new GameObject(source.name + "(Clone)");
-			copy.tag = source.tag;
-			foreach (Transform child in source.transform)
-			{
-				GameObject childCopy = (GameObject)Instantiate(child.gameObject);
-				childCopy.name = child.name;
-				childCopy.transform.parent = copy.transform;
-			}
-			return copy;
+			return new GameObject(original.name + "(Clone)");
 		}
 	}
 
