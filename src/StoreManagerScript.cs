@@ -40,6 +40,16 @@ public class StoreManagerScript : MonoBehaviour {
 		{ "crazygames.games.brcm.pack7", 450000 }
 	};
 
+	/// <summary>The multiplier that each multiplier pack gives to all future earnings.</summary>
+	static Dictionary<string, int> multiplierPacks = new Dictionary<string, int> {
+		{ "crazygames.games.brcm.2xmultiplierpack", 2 },
+		{ "crazygames.games.brcm.3xmultiplierpack", 3 },
+		{ "crazygames.games.brcm.5xmultiplierpack", 5 },
+		{ "crazygames.games.brcm.10xmultiplierpack", 10 },
+		{ "crazygames.games.brcm.50xmultiplierpack", 50 },
+		{ "crazygames.games.brcm.100xmultiplierpack", 100 }
+	};
+
 	void OnEnable () {
 		GoogleIABManager.purchaseSucceededEvent += purchaseSucceededEvent;
 	}
@@ -53,27 +63,12 @@ public class StoreManagerScript : MonoBehaviour {
 			ActualCash = packCoins [productId];
 			PlayerPrefs.SetInt ("ActualCash", ActualCash);
 		}
+		if (multiplierPacks.ContainsKey (productId)) {
+			PlayerPrefs.SetInt ("score_multiplier_no", multiplierPacks [productId]);
+		}
 		switch (productId) {
 		case "crazygames.games.brcm.removeads":
 			isRemoveAds = true;
-			break;
-		case "crazygames.games.brcm.2xmultiplierpack":
-			PlayerPrefs.SetInt ("score_multiplier_no", 2);
-			break;
-		case "crazygames.games.brcm.3xmultiplierpack":
-			PlayerPrefs.SetInt ("score_multiplier_no", 3);
-			break;
-		case "crazygames.games.brcm.5xmultiplierpack":
-			PlayerPrefs.SetInt ("score_multiplier_no", 5);
-			break;
-		case "crazygames.games.brcm.10xmultiplierpack":
-			PlayerPrefs.SetInt ("score_multiplier_no", 10);
-			break;
-		case "crazygames.games.brcm.50xmultiplierpack":
-			PlayerPrefs.SetInt ("score_multiplier_no", 50);
-			break;
-		case "crazygames.games.brcm.100xmultiplierpack":
-			PlayerPrefs.SetInt ("score_multiplier_no", 100);
 			break;
 		case "crazygames.games.brcm.coinblast":
 			manager.isCoinBlastBuy = true;

@@ -180,7 +180,7 @@ public class StoreTests : GameTest
 	}
 
 	[Fact]
-	public void PaidPurchasesHandOutCoinsTheCoinBlastAndTheMultiplier()
+	public void PaidPurchasesHandOutCoinsTheCoinBlastAndTheMultipliers()
 	{
 		OpenStore(100);
 		GoogleIAB.testPays = true;
@@ -193,6 +193,9 @@ public class StoreTests : GameTest
 		Step("Panel_store:daily_coinBlast_claim_btn");
 		Assert.Equal(9100, PlayerPrefs.GetInt("Total_Cash"));
 		Assert.False(Shown("Panel_dailyCoinBlast"));
+
+		Step("Panel_store:x_5_btn");
+		Assert.Equal(5, PlayerPrefs.GetInt("score_multiplier_no"));
 
 		Step("Panel_store:multiplier_3x_buy");
 		Assert.True(PlayerPrefsX.GetBool("3x_activated"));
