@@ -80,9 +80,10 @@ public static class Program
 					Console.WriteLine(EngineLoop.PathOf(go) + ": " + text);
 				}
 			}
+			HashSet<GameObject> remaining = new HashSet<GameObject>(now);
 			foreach (GameObject go in paths.Keys)
 			{
-				if (!screen && !now.Contains(go))
+				if (!screen && !remaining.Contains(go))
 				{
 					Console.WriteLine(paths[go] + " removed");
 				}
