@@ -89,6 +89,12 @@ public abstract class GameTest : IDisposable
 		return Find(path).GetComponent<T>();
 	}
 
+	/// <summary>The kitchen script of a dish, such as fish1.</summary>
+	protected static mainItemsFunctionality Dish(string name)
+	{
+		return Script<mainItemsFunctionality>(name);
+	}
+
 	/// <summary>A saved date, as the scripts keep it: DateTime.ToBinary as text.</summary>
 	protected static void SaveDate(string key, DateTime date)
 	{

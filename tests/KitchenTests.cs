@@ -56,11 +56,6 @@ public class CashTests : GameTest
 
 public class CookingTests : GameTest
 {
-	static mainItemsFunctionality Dish(string name)
-	{
-		return Script<mainItemsFunctionality>(name);
-	}
-
 	[Fact]
 	public void APanDishIsReadyAfterItsMakingTimeAndBurnsOnItsPan()
 	{
@@ -121,11 +116,6 @@ public class DragAndDropTests : GameTest
 			Step(dish + ":OnCollisionStay=" + target);
 		}
 		Step(dish + ":OnMouseUp");
-	}
-
-	static mainItemsFunctionality Dish(string name)
-	{
-		return Script<mainItemsFunctionality>(name);
 	}
 
 	[Fact]
