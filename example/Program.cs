@@ -143,6 +143,10 @@ public static class Program
 			string[] pair = Split(step.Substring(7));
 			int dot = pair[0].LastIndexOf('.');
 			Type type = typeof(home).Assembly.GetType(pair[0].Substring(0, dot), true);
+			if (type.Namespace == "Prime31")
+			{
+				throw new ArgumentException("the billing stand-in is set only by a test's own call");
+			}
 			FieldInfo field = type.GetField(pair[0].Substring(dot + 1), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 			field.SetValue(null, Convert.ChangeType(pair[1], field.FieldType, CultureInfo.InvariantCulture));
 			EngineLoop.Run(1f);
@@ -168,7 +172,10 @@ public static class Program
 		}
 	}
 
-	/// <summary>OBJECT:METHOD or OBJECT:METHOD=ARG, where ARG names an object or is a string.</summary>
+	/// <summary>
+	/// OBJECT:METHOD or OBJECT:METHOD=ARG, where ARG names an object or is a string. As in Unity, a
+	/// mouse message does not reach an object whose collider is disabled.
+	/// </summary>
 	static void Tap(string step)
 	{
 		int colon = step.IndexOf(':');
@@ -178,6 +185,12 @@ public static class Program
 		}
 		GameObject target = Existing(step.Substring(0, colon));
 		string[] call = Split(step.Substring(colon + 1));
+		BoxCollider collider;
+		if (call[0].StartsWith("OnMouse") && target.TryGetComponent(out collider) && !collider.enabled)
+		{
+			Console.WriteLine(step.Substring(0, colon) + ": collider disabled, the tap reaches no script");
+			return;
+		}
 		if (call.Length == 1)
 		{
 			target.SendMessage(call[0]);

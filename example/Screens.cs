@@ -28,7 +28,7 @@ public static class Screens
 			Add<StoreManagerScript>(new GameObject("StoreManagerScript"));
 			Add<GoogleIABEventListener>(new GameObject("GoogleIABEventListener"));
 			Add<Achievements>(new GameObject("Achievements"));
-			Add<ManagerHire_newIsland>(new GameObject("ManagerHire_newIsland"));
+			Add<ManagerHire_newIsland>(new GameObject("ManagerHire_newIsland")).sry_panel.SetActive(false);
 			Add<daily_bonus_new>(new GameObject("daily_bonus_new"));
 			break;
 		case "store_beach":
@@ -59,8 +59,8 @@ public static class Screens
 		{
 			store.item_locks_beach[i] = Child(GameObject.Find(lockedItems[i] + "_list"), "locked_" + store_beach.levelNo_locked_beach[i]);
 		}
-		Child(GameObject.Find("upgrade_juice"), "locked_32");
-		Child(GameObject.Find("upgrade_juice"), "locked_37");
+		Child(GameObject.Find("upgrade_juice"), "locked_32").SetActive(false);
+		Child(GameObject.Find("upgrade_juice"), "locked_37").SetActive(false);
 	}
 
 	static void Grid(string window, string[] items, string suffix)

@@ -302,7 +302,7 @@ public class Achievements : MonoBehaviour
 
         PlayerPrefs.SetInt("ManagerHireCounting", 0);
 
-        if (PlayerPrefsX.GetBool("is_city1_manager1_hire"))
+        if (PlayerPrefsX.GetBool("is_manager1_hire"))
         {
             PlayerPrefs.SetInt("ManagerHireCounting", 1);
         }

@@ -333,6 +333,7 @@ public class OncashClick_beach : MonoBehaviour {
 		manager.totalCash = PlayerPrefs.GetInt("Total_Cash");
 		manager.totalCash += temp2;
 		PlayerPrefs.SetInt("Total_Cash", manager.totalCash);
+		yield return new WaitForSeconds(0.3f);
 		manager.xp_value = PlayerPrefs.GetFloat("xp_value");
 		manager.xp_level = PlayerPrefs.GetInt("xp_level");
 		// The XP gain is half the cash, by integer division: 15 cash gives 7 XP.
@@ -340,7 +341,6 @@ public class OncashClick_beach : MonoBehaviour {
 		// The bar position runs from -50 to 50 while below full. For example, 250 XP at level 0
 		// gives 250 / 500 * 100 - 50 = 0.
 		final_pos = (((manager.xp_value)/(500*(manager.xp_level+1)))*100)-50;
-		yield return new WaitForSeconds(0.3f);
 		PlayerPrefs.SetFloat("xp_value", manager.xp_value);
 		xp_current.GetComponent<UILabel>().text = manager.xp_value.ToString();
 		// The XP needed for the next level is 500 × (level + 1). That is 500 at level 0 and 1000

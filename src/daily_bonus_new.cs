@@ -381,7 +381,7 @@ public class daily_bonus_new : MonoBehaviour {
 				PlayerPrefs.SetInt("fruitCount_beach", PlayerPrefs.GetInt("fruitCount_beach")+20);
 				break;
 			case 2:
-				PlayerPrefs.SetInt("sandwichCount_beach", PlayerPrefs.GetInt("sandwichCount_beach")+15);
+				PlayerPrefs.SetInt("sandwichCount_beach", PlayerPrefs.GetInt("sandwichCount_beach")+20);
 				break;
 			case 3:
 				PlayerPrefs.SetInt("Total_Cash", PlayerPrefs.GetInt("Total_Cash")+350);

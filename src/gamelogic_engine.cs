@@ -23,6 +23,7 @@ public class gamelogic_engine : MonoBehaviour {
 	/// separated by ';' and a row's fields by '|', seven to a row: id|name|description|incremental
 	/// ("0" or "1")|complete ("0" or "1")|steps done|steps total. For example
 	/// "achievement_new_customer|New Customer|Serve your first customer|0|1|0|0".
+	/// Once the arrays are filled it asks for the list to open.
 	/// </summary>
 	void getAllAcheievement_result(string message)
 	{
@@ -45,5 +46,6 @@ public class gamelogic_engine : MonoBehaviour {
 			achieve_str_inc_state[i] = fields[5];
 			achieve_str_inc_state_total[i] = fields[6];
 		}
+		load_achievement = true;
 	}
 }

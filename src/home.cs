@@ -60,6 +60,11 @@ public class home : MonoBehaviour {
 		{
 			PlayerPrefsX.SetIntArray("starM1_beach",new int[45]);
 		}
+		// Texts are written per saved language, 1 (English) to 9.
+		if(!PlayerPrefs.HasKey("selectLanguage"))
+		{
+			PlayerPrefs.SetInt("selectLanguage",1);
+		}
 		if(!PlayerPrefs.HasKey("instalationsTime_new"))
 		{
 			PlayerPrefs.SetString("instalationsTime_new",DateTime.Now.ToBinary().ToString());

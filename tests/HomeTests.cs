@@ -54,7 +54,7 @@ public class AchievementTests : GameTest
 	[Fact]
 	public void TheListShowsUnclaimedAchievementsAndAClaimPaysItsCoins()
 	{
-		Step("home", answer, "static:gamelogic_engine.load_achievement=true");
+		Step("home", answer);
 		Assert.True(Shown("achievementPrompt"));
 		Assert.True(Shown("achievement0/claimBtn"));
 		Assert.Equal("+50", Label("achievement0/claimBtn/coin_lbl"));
@@ -77,7 +77,7 @@ public class AchievementTests : GameTest
 	[Fact]
 	public void AClaimedAchievementPaysOnceAndAnUnknownOnePays150()
 	{
-		Step("home", answer, "static:gamelogic_engine.load_achievement=true", "Achievements:achievementClaimBtn=achievement0/claimBtn", "Achievements:closeAchievementPrompt", "static:gamelogic_engine.load_achievement=true");
+		Step("home", answer, "Achievements:achievementClaimBtn=achievement0/claimBtn", "Achievements:closeAchievementPrompt", answer);
 		Assert.Null(EngineLoop.FindExisting("achievement0"));
 		Assert.Equal("+150", Label("achievement3/claimBtn/coin_lbl"));
 		Step("Achievements:achievementClaimBtn=achievement3/claimBtn");
@@ -107,7 +107,6 @@ public class ManagerTests : GameTest
 		stars[44] = 3;
 		PlayerPrefsX.SetIntArray("starM1_beach", stars);
 		PlayerPrefs.SetInt("Total_Cash", cash);
-		PlayerPrefs.SetInt("selectLanguage", 1);
 	}
 
 	static void Hired(int money, int level)
@@ -141,7 +140,6 @@ public class ManagerTests : GameTest
 		Assert.True(Shown("Manager1_data/hireMePrompt"));
 		Assert.Equal(StoreManagerScript.GooglePrice[17], Label("Manager1_data/hireMePrompt/hireNow_prompt/buy_btn/Label"));
 
-		Find("ManagerHire_newIsland/sry_panel").SetActive(false);
 		Step("ManagerHire_newIsland:hire_manager1_mode1");
 		Assert.True(Shown("ManagerHire_newIsland/sry_panel"));
 		Assert.False(PlayerPrefsX.GetBool("is_manager1_hire"));
@@ -153,6 +151,9 @@ public class ManagerTests : GameTest
 		Assert.Equal("1000", Label("ManagerHire_newIsland/coins"));
 		Assert.False(Shown("Manager1_data/hireMePrompt") || Shown("manager_Mode1/hire_meBtn"));
 		Assert.True(Shown("manager_Mode1/upgradeBtn") && Shown("manager_Mode1/collectBtn"));
+
+		Step("Achievements:achievement_ShowOnGP", "home");
+		Assert.Contains("CallUnlockAchievements(achievement_master_manager)", output.ToString());
 	}
 
 	[Fact]
@@ -233,6 +234,8 @@ public class ManagerTests : GameTest
 		Step("home", "ManagerHire_newIsland:manager1_inAppBuy");
 		Assert.Contains("GoogleIAB.purchaseProduct(crazygames.games.brcm.manager1): not paid", output.ToString());
 		Assert.False(PlayerPrefsX.GetBool("is_manager1_hire"));
+		Step("Achievements:achievement_ShowOnGP", "home");
+		Assert.DoesNotContain("achievement_master_manager", output.ToString());
 
 		GoogleIAB.testPays = true;
 		Step("ManagerHire_newIsland:manager1_inAppBuy");
@@ -307,10 +310,10 @@ public class DailyBonusTests : GameTest
 	}
 
 	[Theory]
-	[InlineData(1, "isEggBought_beach", "Day_2", "2ndDay", 1, "10")]
-	[InlineData(3, "isEggBought_beach", "Day_4", "4ndDay", 2, "15")]
-	[InlineData(5, "isFruitBought_beach", "Day_6", "6ndDay", 1, "20")]
-	public void DaysTwoFourAndSixRewardWhatWasBought(int yesterday, string bought, string day, string key, int code, string amount)
+	[InlineData(1, "isEggBought_beach", "Day_2", "2ndDay", 1, "10", "eggCount_beach")]
+	[InlineData(3, "isEggBought_beach", "Day_4", "4ndDay", 2, "15", "eggCount_beach")]
+	[InlineData(5, "isSandwitchBought_beach", "Day_6", "6ndDay", 2, "20", "sandwichCount_beach")]
+	public void DaysTwoFourAndSixRewardWhatWasBought(int yesterday, string bought, string day, string key, int code, string amount, string count)
 	{
 		LastShown(1, yesterday);
 		PlayerPrefsX.SetBool("isSandwitchBought_beach", true);
@@ -318,6 +321,8 @@ public class DailyBonusTests : GameTest
 		Step("home");
 		Assert.Equal(code, PlayerPrefs.GetInt(key));
 		Assert.Equal(amount, Label("Panel_dailyBonus_new/" + day + "/coin_lbl"));
+		Step("daily_bonus_new:singleClaimBtn");
+		Assert.Equal(amount, PlayerPrefs.GetInt(count).ToString());
 	}
 
 	[Fact]

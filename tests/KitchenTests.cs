@@ -6,7 +6,7 @@ public class CashTests : GameTest
 	[Fact]
 	public void ATapCollectsTheCashAndTheTip()
 	{
-		Step("home", "kitchen", "text:1=15", "text:1/tip=5", "1:OnMouseDown");
+		Step("home", "kitchen", "text:1=15", "text:1/tip=5", "1:OnMouseDown", "1:OnMouseDown");
 		Assert.Equal("empty", Find("customer1").tag);
 		Assert.Equal("Tip + 5", Label("tips/tip1/tip"));
 		Assert.Equal("15", Label("current_cash"));
@@ -48,6 +48,7 @@ public class CashTests : GameTest
 	{
 		Step("home", "kitchen", "text:1=10", "text:4=30", "static:manager.isTimeOut=true", "wait=1");
 		Assert.Equal(40, PlayerPrefs.GetInt("Total_Cash"));
+		Assert.Equal(20f, PlayerPrefs.GetFloat("xp_value"));
 		Assert.Equal("empty", Find("customer1").tag);
 		Assert.Equal("empty", Find("customer4").tag);
 		Assert.False(Shown("4"));

@@ -19,12 +19,13 @@ public class StartTests : GameTest
 			Assert.True(File.Exists("playerprefs.txt"));
 
 			PlayerPrefs.DeleteAll();
-			Assert.Equal(1, Program.Main(new string[] { "store_beach", "Panel_store:buy_crab", "Panel_store:no_such_handler" }));
+			Assert.Equal(1, Program.Main(new string[] { "store_beach", "Panel_store:buy_crab", "Panel_store:no_such_handler", "static:Prime31.GoogleIAB.testPays=true" }));
 			string printed = output.ToString();
 			Assert.Contains("total_cash1: 4500", printed);
 			Assert.Contains("Window_Panel_Food/Scroll View/UIGrid/Buy_crap/upgrade_data shown", printed);
 			Assert.Contains("saved Total_Cash = 500", printed);
 			Assert.Contains("error: MissingMethodException", printed);
+			Assert.False(Prime31.GoogleIAB.testPays);
 		}
 		finally
 		{

@@ -9,7 +9,6 @@ public class StoreTests : GameTest
 	{
 		Step("home");
 		PlayerPrefs.SetInt("Total_Cash", cash);
-		PlayerPrefs.SetInt("selectLanguage", 1);
 		Step("store_beach");
 	}
 
@@ -18,7 +17,6 @@ public class StoreTests : GameTest
 	{
 		Step("home");
 		PlayerPrefs.SetInt("Total_Cash", 1234);
-		PlayerPrefs.SetInt("selectLanguage", 1);
 		bool[] unlocked = new bool[45];
 		for (int i = 0; i < 9; i++)
 		{
@@ -141,6 +139,7 @@ public class StoreTests : GameTest
 		Assert.Equal(4, PlayerPrefs.GetInt("panCount_beach"));
 		Assert.Equal(50000 - 4500 - 2200 - 10400 - 15000, PlayerPrefs.GetInt("Total_Cash"));
 
+		Assert.False(Shown("upgrade_juice/locked_32") || Shown("upgrade_juice/locked_37"));
 		Step("Panel_store:Buy_juiceDispensers", "Panel_store:Buy_juiceDispensers");
 		Assert.Equal(1, PlayerPrefs.GetInt("noOfJuice_beach"));
 		Assert.Equal(50000 - 37100, PlayerPrefs.GetInt("Total_Cash"));
