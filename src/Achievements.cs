@@ -315,8 +315,7 @@ public class Achievements : MonoBehaviour
     /// </summary>
     void call_achievements()
     {
-        // Uses an exact match on 45, so this unlock is sent only while the total equals 45.
-        if (PlayerPrefs.GetInt("TotalLevelCompleted") == 45)
+        if (PlayerPrefs.GetInt("TotalLevelCompleted") >= 45)
         {
             submit_nonIncremental("achievement_120_levels_complete");
         }
@@ -542,12 +541,12 @@ public class Achievements : MonoBehaviour
                     }
                 }
 
-                // When reset is true, the counter is zeroed only after the report call. If the
-                // player is offline or signed out, the counter is kept and is sent again on a
-                // later Start.
+                // When reset is true, the reported diff is taken off the counter only after the
+                // report call, so what was counted meanwhile is kept. If the player is offline or
+                // signed out, the counter is kept and is sent again on a later Start.
                 if (reset)
                 {
-                    PlayerPrefs.SetInt(player_prefas_name, 0);
+                    PlayerPrefs.SetInt(player_prefas_name, PlayerPrefs.GetInt(player_prefas_name) - diff);
                 }
             }
         }
@@ -634,7 +633,7 @@ public class Achievements : MonoBehaviour
             // Claimed achievements get no row at all. Because of this outer check, the inner
             // saveString checks always take the unclaimed branch, and "achievementCompleted" is
             // never shown for a new row.
-            if (!saveString.Contains(engine_script.achieve_str_name[i]))
+            if (!("|" + saveString).Contains("|" + engine_script.achieve_str_name[i] + "|"))
             {
                 chileGenerated_count++;
                 generateChild[i] = Instantiate(Resources.Load("achievement_array")) as GameObject;
@@ -660,7 +659,7 @@ public class Achievements : MonoBehaviour
                     }
                     else
                     {
-                        if (!saveString.Contains(engine_script.achieve_str_name[i]))
+                        if (!("|" + saveString).Contains("|" + engine_script.achieve_str_name[i] + "|"))
                         {
                             generateChild[i].transform.FindChild("claimBtn").gameObject.SetActive(true);
                             generateChild[i].transform.FindChild("claimBtn").gameObject.GetComponent<UIButtonMessage>().target = gameObject;
@@ -687,7 +686,7 @@ public class Achievements : MonoBehaviour
                     else
                     {
                         generateChild[i].transform.FindChild("icon").gameObject.GetComponent<UI2DSprite>().sprite2D = icon_able;
-                        if (!saveString.Contains(engine_script.achieve_str_name[i]))
+                        if (!("|" + saveString).Contains("|" + engine_script.achieve_str_name[i] + "|"))
                         {
                             generateChild[i].transform.FindChild("claimBtn").gameObject.GetComponent<UIButtonMessage>().target = gameObject;
                             generateChild[i].transform.FindChild("claimBtn").gameObject.SetActive(true);
@@ -805,13 +804,12 @@ public class Achievements : MonoBehaviour
             {
                 string saveString = PlayerPrefs.GetString("saveString");
 
-                // The claim is recorded by appending the name to one concatenated string, with no
-                // separator. Contains then does substring matching, so any achievement whose name
-                // lies inside a claimed name, or inside the joined text of two neighbours, also
-                // counts as claimed.
-                if (!saveString.Contains(key))
+                // The claim is recorded by appending the name and a "|" to one string. A name
+                // counts as claimed only between two separators, so "Daily Bonus Earning" stays
+                // unclaimed after "Master of Daily Bonus Earning" is claimed.
+                if (!("|" + saveString).Contains("|" + key + "|"))
                 {
-                    saveString = PlayerPrefs.GetString("saveString") + key;
+                    saveString = PlayerPrefs.GetString("saveString") + key + "|";
                     PlayerPrefs.SetString("saveString", saveString);
                 }
 
@@ -846,11 +844,12 @@ public class Achievements : MonoBehaviour
             }
         }
         // Only reached when the row name is not a key in the dictionary. Such rows pay a flat 150
-        // coins, and the name is not written to "saveString".
+        // coins, and the name is written to "saveString" like any other claim.
         if (claimCoin == 0)
         {
             claimCoin = 150;
         }
+        PlayerPrefs.SetString("saveString", PlayerPrefs.GetString("saveString") + g.transform.parent.FindChild("achievementName").gameObject.GetComponent<UILabel>().text + "|");
 
         PlayerPrefs.SetInt("Total_Cash", PlayerPrefs.GetInt("Total_Cash") + claimCoin);
         totalCoinLabel.GetComponent<UILabel>().text = PlayerPrefs.GetInt("Total_Cash").ToString();

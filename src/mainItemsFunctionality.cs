@@ -468,8 +468,9 @@ public class mainItemsFunctionality : MonoBehaviour {
 					Destroy (gameObject, 0.0f);
 				}
 
-				// Burnt food is accepted only by the bin; any other drop target sends it back.
-				if (isBurnt == true && baked.tag != "dustBin") {
+				// Burnt food is accepted only by the bin; any other drop target sends it back. The
+				// bin takes nothing during the first-time tutorial, so it sends the item back too.
+				if ((isBurnt == true && baked.tag != "dustBin") || (baked.tag == "dustBin" && PlayerPrefsX.GetBool("FirstTymEnter"))) {
 					isCollide = false;
 					isReturnBack = true;
 					transform.GetComponent<SpriteRenderer> ().sortingOrder = layer;

@@ -321,6 +321,32 @@ public partial class store_beach : MonoBehaviour {
 			buyCashBg.transform.FindChild("buy_6").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="comprar";
 			//portuguese
 			break;
+		case 7:
+			buyCashBg.transform.FindChild("buy_1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="คูณรายได้ในอนาคตทั้งหมด 2 ครั้ง";
+			//buy_2
+			buyCashBg.transform.FindChild("buy_2").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="คูณรายได้ในอนาคตทั้งหมด 3 ครั้ง";
+			//buy_3
+			buyCashBg.transform.FindChild("buy_3").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="คูณรายได้ในอนาคตทั้งหมด 5 ครั้ง";
+			//buy_4
+			buyCashBg.transform.FindChild("buy_4").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="คูณรายได้ในอนาคตทั้งหมด 10 ครั้ง";
+			//buy_5
+			buyCashBg.transform.FindChild("buy_5").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="คูณรายได้ในอนาคตทั้งหมด 50 ครั้ง";
+			//buy_6
+			buyCashBg.transform.FindChild("buy_6").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="คูณรายได้ในอนาคตทั้งหมด 100 ครั้ง";
+			//buy_1
+			buyCashBg.transform.FindChild("buy_1").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="ซื้อ";
+			//buy_2
+			buyCashBg.transform.FindChild("buy_2").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="ซื้อ";
+			//buy_3
+			buyCashBg.transform.FindChild("buy_3").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="ซื้อ";
+			//buy_4
+			buyCashBg.transform.FindChild("buy_4").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="ซื้อ";
+			//buy_5
+			buyCashBg.transform.FindChild("buy_5").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="ซื้อ";
+			//buy_6
+			buyCashBg.transform.FindChild("buy_6").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="ซื้อ";
+			//thai
+			break;
 		case 8:
 			// The Latin texts write the multipliers as Roman numerals: II, III, V, X, L and C
 			// stand for 2, 3, 5, 10, 50 and 100. A changed multiplier therefore has to be changed
@@ -349,6 +375,32 @@ public partial class store_beach : MonoBehaviour {
 			//buy_6
 			buyCashBg.transform.FindChild("buy_6").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="buy";
 			//latin
+			break;
+		case 9:
+			buyCashBg.transform.FindChild("buy_1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="乘以2倍的所有未来收益";
+			//buy_2
+			buyCashBg.transform.FindChild("buy_2").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="乘以3倍的所有未来收益";
+			//buy_3
+			buyCashBg.transform.FindChild("buy_3").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="乘以5倍的所有未来收益";
+			//buy_4
+			buyCashBg.transform.FindChild("buy_4").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="乘以10倍的所有未来收益";
+			//buy_5
+			buyCashBg.transform.FindChild("buy_5").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="乘以50倍的所有未来收益";
+			//buy_6
+			buyCashBg.transform.FindChild("buy_6").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="乘以100倍的所有未来收益";
+			//buy_1
+			buyCashBg.transform.FindChild("buy_1").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="购买";
+			//buy_2
+			buyCashBg.transform.FindChild("buy_2").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="购买";
+			//buy_3
+			buyCashBg.transform.FindChild("buy_3").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="购买";
+			//buy_4
+			buyCashBg.transform.FindChild("buy_4").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="购买";
+			//buy_5
+			buyCashBg.transform.FindChild("buy_5").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="购买";
+			//buy_6
+			buyCashBg.transform.FindChild("buy_6").transform.FindChild("buy1").transform.FindChild("Label").gameObject.GetComponent<UILabel>().text="购买";
+			//chinese
 			break;
 		
 		}

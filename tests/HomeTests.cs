@@ -23,6 +23,7 @@ public class AchievementTests : GameTest
 		Step("home", "Achievements:achievement_ShowOnGP");
 		PlayerPrefs.SetInt("customerServeCounting", 10);
 		PlayerPrefs.SetInt("FishServeCounting", 5);
+		PlayerPrefs.SetInt("TotalLevelCompleted", 46);
 		SaveDate("completeDays_Time", DateTime.Now.AddDays(-1));
 		SaveDate("instalationsTime_new", DateTime.Now.AddDays(-1));
 		Step("home");
@@ -35,6 +36,7 @@ public class AchievementTests : GameTest
 		Assert.Equal(1, Count(calls, "CallUnlockAchievements(achievement_new_customer)"));
 		Assert.Equal(1, Count(calls, "CallUnlockAchievements(achievement_perfect_waiter)"));
 		Assert.Equal(0, Count(calls, "CallUnlockAchievements(achievement_master_manager)"));
+		Assert.Equal(1, Count(calls, "CallUnlockAchievements(achievement_120_levels_complete)"));
 		Assert.Equal(1, Count(calls, "CallUnlockIncrementalAchievements(achievement_fish_king, 5)"));
 		Assert.Equal(1, Count(calls, "CallUnlockIncrementalAchievements(achievement_100_days, 1)"));
 		Assert.Equal(0, PlayerPrefs.GetInt("FishServeCounting"));
@@ -82,6 +84,8 @@ public class AchievementTests : GameTest
 		Assert.Equal("+150", Label("achievement3/claimBtn/coin_lbl"));
 		Step("Achievements:achievementClaimBtn=achievement3/claimBtn");
 		Assert.Equal(200, PlayerPrefs.GetInt("Total_Cash"));
+		Step("Achievements:closeAchievementPrompt", answer);
+		Assert.Null(EngineLoop.FindExisting("achievement3"));
 	}
 
 	[Fact]

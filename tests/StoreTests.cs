@@ -165,6 +165,10 @@ public class StoreTests : GameTest
 
 		Step("Panel_store:buy_crab", "Panel_store:sryYesBtn", "Panel_store:buyCashCancel_btn");
 		Assert.False(Shown("buyCashPrompt"));
+
+		PlayerPrefs.SetInt("selectLanguage", 9);
+		Step("store_beach");
+		Assert.Equal("乘以2倍的所有未来收益", Label("scoreMultiPlier_prompt1/buyCashBg/buy_1/Label"));
 	}
 
 	[Fact]
