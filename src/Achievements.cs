@@ -22,7 +22,7 @@ public class Achievements : MonoBehaviour
     public GameObject totalCoinLabel;
 
     GameObject getParent;
-    int chileGenerated_count = 0;
+    int childGenerated_count = 0;
     bool is_internet_connection;
     GameObject[] generateChild;
 
@@ -91,9 +91,9 @@ public class Achievements : MonoBehaviour
         installationTime = DateTime.FromBinary(temp);
 
         TimeSpan timeDiff = currentTime.Subtract(installationTime.Date);
-        int tiemInHours = (int)timeDiff.TotalHours;
+        int timeInHours = (int)timeDiff.TotalHours;
 
-        if (tiemInHours >= 2)
+        if (timeInHours >= 2)
         {
             PlayerPrefs.SetInt("hoursCountAchievement", 1);
         }
@@ -103,9 +103,9 @@ public class Achievements : MonoBehaviour
         long temp2 = Convert.ToInt64(PlayerPrefs.GetString("completeDays_Time"));
         installationTime2 = DateTime.FromBinary(temp2);
         TimeSpan timeDifference = currentTime.Subtract(installationTime2.Date);
-        string diferenceInDays = timeDifference.Days.ToString();
+        string differenceInDays = timeDifference.Days.ToString();
 
-        if (Convert.ToInt16(diferenceInDays) >= 1)
+        if (Convert.ToInt16(differenceInDays) >= 1)
         {
             PlayerPrefs.SetInt("completeDaysCount", PlayerPrefs.GetInt("completeDaysCount") + 1);
             PlayerPrefs.SetString("completeDays_Time", DateTime.Now.ToBinary().ToString());
@@ -623,7 +623,7 @@ public class Achievements : MonoBehaviour
                 }
             }
         }
-        chileGenerated_count = 0;
+        childGenerated_count = 0;
 
         for (int i = 0; i < engine_script.achievement_str.Length; i++)
         {
@@ -635,11 +635,11 @@ public class Achievements : MonoBehaviour
             // never shown for a new row.
             if (!("|" + saveString).Contains("|" + engine_script.achieve_str_name[i] + "|"))
             {
-                chileGenerated_count++;
+                childGenerated_count++;
                 generateChild[i] = Instantiate(Resources.Load("achievement_array")) as GameObject;
                 generateChild[i].transform.parent = getParent.transform;
                 generateChild[i].transform.localEulerAngles = new Vector3(0, 0, 90f);
-                generateChild[i].transform.localPosition = new Vector3(chileGenerated_count * 80 - 80, 0, 0);
+                generateChild[i].transform.localPosition = new Vector3(childGenerated_count * 80 - 80, 0, 0);
                 generateChild[i].transform.localScale = new Vector3(1, 1, 1);
                 generateChild[i].transform.name = "achievement" + i;
                 generateChild[i].transform.FindChild("achievementName").gameObject.GetComponent<UILabel>().text = engine_script.achieve_str_name[i];
@@ -709,7 +709,7 @@ public class Achievements : MonoBehaviour
         // actually created. This happens before the prompt is activated and re-sorted, so the
         // scroll range covers only the new rows.
         achievementPrompt.transform.Find("achievementBg/achievement/Scroll View/UIGrid").gameObject.GetComponent<UIWrapContent>().mChildren.Clear();
-        achievementPrompt.transform.Find("achievementBg/achievement/Scroll View/UIGrid").gameObject.GetComponent<UIWrapContent>().maxIndex = chileGenerated_count;
+        achievementPrompt.transform.Find("achievementBg/achievement/Scroll View/UIGrid").gameObject.GetComponent<UIWrapContent>().maxIndex = childGenerated_count;
         achievementPrompt.SetActive(true);
 
         achievementPrompt.transform.Find("achievementBg/achievement/Scroll View/UIGrid").gameObject.GetComponent<UIWrapContent>().SortBasedOnScrollMovement();  

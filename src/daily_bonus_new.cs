@@ -24,7 +24,7 @@ public class daily_bonus_new : MonoBehaviour {
 	/// </summary>
 	public static bool isShowThiefNewsPaper = false;
 	public static bool isWelcomeTutCome = false;
-	private bool xx;
+	private bool isNotificationEnabled;
 
 	private void Start () {
 		// Cleared on each Start, so it is true only if this launch showed the panel.
@@ -567,14 +567,14 @@ public class daily_bonus_new : MonoBehaviour {
 			using(AndroidJavaObject activity =  unityPlayer.GetStatic<AndroidJavaObject>("ctx"))
 			{
 				// The result is stored in a field, so it stays as the last value read.
-				xx = (bool)activity.Call<bool>("isAppNotificationEnabled");
+				isNotificationEnabled = activity.Call<bool>("isAppNotificationEnabled");
 			}
 		}
 		
 		// if it return false mens notification disable
 		GetSDKLevel ();
 		// 19 = API_LEVEL_FOR_4.4_KITKAT
-		if (!xx && GetSDKLevel() >= 19) {
+		if (!isNotificationEnabled && GetSDKLevel() >= 19) {
 			return true;
 		} else {
 			return false;

@@ -242,13 +242,13 @@ public partial class store_beach : MonoBehaviour {
 	IEnumerator buy_30Day_anim(){
 		SoundController.Static.PlayStar();
 		manager.totalCash = PlayerPrefs.GetInt("Total_Cash");
-		int vari=System.Convert.ToInt32( cash_lbl.GetComponent<UILabel>().text );
-		int temp=0;
-		while( temp<=10 ){
+		int shownCash=System.Convert.ToInt32( cash_lbl.GetComponent<UILabel>().text );
+		int step=0;
+		while( step<=10 ){
 			yield return new WaitForSeconds(0f);
-			vari=vari+10;
-			cash_lbl.GetComponent<UILabel>().text =vari.ToString();
-			temp++;
+			shownCash=shownCash+10;
+			cash_lbl.GetComponent<UILabel>().text =shownCash.ToString();
+			step++;
 		}
 		manager.totalCash = PlayerPrefs.GetInt("Total_Cash");
 		manager.totalCash += 7000;

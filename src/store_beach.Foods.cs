@@ -82,7 +82,7 @@ public partial class store_beach : MonoBehaviour {
 		upgradeFoods(Upgradebutton,"cocoUpgradeNo_beach",3000,5000);
 	}
 	//--------------------------------------------------------------
-	private void upgradeFoods(GameObject g,string prefabKey,int fistUpgradeValue,int secondUpgradeValue){
+	private void upgradeFoods(GameObject g,string prefabKey,int firstUpgradeValue,int secondUpgradeValue){
 
 		// The button is found again by the passed object's name, and the list panel by that name
 		// plus "_list", so "Buy_crap" pairs with "Buy_crap_list". If one of the two scene objects
@@ -101,11 +101,11 @@ public partial class store_beach : MonoBehaviour {
 			{
 				// The test is >=, so exact cash is enough: with 3500 saved, the fish's first
 				// upgrade leaves Total_Cash at 0.
-				if(PlayerPrefs.GetInt("Total_Cash")>=	fistUpgradeValue)
+				if(PlayerPrefs.GetInt("Total_Cash")>=	firstUpgradeValue)
 				{
 					// Cash is taken first, then the new level is written. Both are separate
 					// PlayerPrefs writes.
-					PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-fistUpgradeValue);
+					PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-firstUpgradeValue);
 					cash_lbl.GetComponent<UILabel>().text=PlayerPrefs.GetInt("Total_Cash").ToString();
 					PlayerPrefs.SetInt(prefabKey,1);
 					
@@ -189,12 +189,12 @@ public partial class store_beach : MonoBehaviour {
 	/// description to the upgrade controls. The price passed here must match the one chkBuyStatus
 	/// shows, or the player sees one amount and pays another.
 	/// </summary>
-	private void buyFood(GameObject buyPanel,string prefabKey,int fistUpgradeValue){
+	private void buyFood(GameObject buyPanel,string prefabKey,int buyPrice){
 		if(!PlayerPrefsX.GetBool("isFreeUpgrade"))
 			{
 
-		if(PlayerPrefs.GetInt("Total_Cash")>=fistUpgradeValue){
-			PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-fistUpgradeValue);
+		if(PlayerPrefs.GetInt("Total_Cash")>=buyPrice){
+			PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-buyPrice);
 			cash_lbl.GetComponent<UILabel>().text=PlayerPrefs.GetInt("Total_Cash").ToString();
 			
 			PlayerPrefsX.SetBool(prefabKey,true);
@@ -293,14 +293,14 @@ public partial class store_beach : MonoBehaviour {
 		buy_readyToserve(buyPanel,"isFruitBought_beach","fruitCount_beach",350);
 	}
 	//**************new buyyyyyyyy************
-	private void buy_readyToserve(GameObject buyPanel,string prefabKey,string countingKey,int fistUpgradeValue){
+	private void buy_readyToserve(GameObject buyPanel,string prefabKey,string countingKey,int buyPrice){
 		string buildingname=buyPanel.name;
 		buildingname+="_list";
 		GameObject BuildingList=GameObject.Find(buildingname);
 		if(!PlayerPrefsX.GetBool("isFreeUpgrade"))
 		{
-		if(PlayerPrefs.GetInt("Total_Cash")>=fistUpgradeValue){
-			PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-fistUpgradeValue);
+		if(PlayerPrefs.GetInt("Total_Cash")>=buyPrice){
+			PlayerPrefs.SetInt("Total_Cash",PlayerPrefs.GetInt("Total_Cash")-buyPrice);
 			cash_lbl.GetComponent<UILabel>().text=PlayerPrefs.GetInt("Total_Cash").ToString();
 			
 			PlayerPrefsX.SetBool(prefabKey,true);

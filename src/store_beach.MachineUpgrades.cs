@@ -337,7 +337,7 @@ public partial class store_beach : MonoBehaviour
 					panel_required.transform.FindChild("buy_btn/amount").gameObject.GetComponent<UILabel>().text=plates_cashArray[PlayerPrefs.GetInt("plateCount_beach")-1].ToString();
 					// The cast to float is required; integer division would give 0 until the count
 					// reached 4.
-					panel_required.transform.FindChild("bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=(float)PlayerPrefs.GetInt("plateCount_beach")/(float)4;
+					panel_required.transform.FindChild("bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=(float)PlayerPrefs.GetInt("plateCount_beach")/4;
 					panel_required.transform.FindChild("bar_bas/bar_value").gameObject.GetComponent<UILabel>().text=PlayerPrefs.GetInt("plateCount_beach").ToString()+"/4";
 
 					// The marker for the new count is enabled, so buy_level2 to buy_level4 are
@@ -356,7 +356,7 @@ public partial class store_beach : MonoBehaviour
 			}else{
 				// The free path increments the count without touching the button price text.
 				PlayerPrefs.SetInt("plateCount_beach",PlayerPrefs.GetInt("plateCount_beach")+1);
-				panel_required.transform.FindChild("bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=(float)PlayerPrefs.GetInt("plateCount_beach")/(float)4;
+				panel_required.transform.FindChild("bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=(float)PlayerPrefs.GetInt("plateCount_beach")/4;
 				panel_required.transform.FindChild("bar_bas/bar_value").gameObject.GetComponent<UILabel>().text=PlayerPrefs.GetInt("plateCount_beach").ToString()+"/4";
 				if(PlayerPrefs.GetInt("plateCount_beach")==4){
 					panel_required.transform.FindChild ("Buy_btn_label").gameObject.SetActive(true);

@@ -29,12 +29,12 @@ public partial class store_beach : MonoBehaviour {
 		buy_Machine_language(UpgradeMachine2,PlayerPrefs.GetInt("panCount_beach"));
 		buy_Machine_language(UpgradeMachine1,PlayerPrefs.GetInt("noOfJuice_beach"));
 		
-		GameObject UpgradListObj1=GameObject.Find("upgrade_juice_list");
-		GameObject UpgradListObj2=GameObject.Find("upgrade_pans_list");
-		GameObject UpgradListObj3=GameObject.Find("upgrade_tandoor_list");
-		GameObject UpgradListObj4=GameObject.Find("Buy_plate1_list");
-		GameObject UpgradListObj5=GameObject.Find("Buy_plate2_list");
-		GameObject UpgradListObj6=GameObject.Find("upgrade_saver_list");
+		GameObject UpgradeListObj1=GameObject.Find("upgrade_juice_list");
+		GameObject UpgradeListObj2=GameObject.Find("upgrade_pans_list");
+		GameObject UpgradeListObj3=GameObject.Find("upgrade_tandoor_list");
+		GameObject UpgradeListObj4=GameObject.Find("Buy_plate1_list");
+		GameObject UpgradeListObj5=GameObject.Find("Buy_plate2_list");
+		GameObject UpgradeListObj6=GameObject.Find("upgrade_saver_list");
 		
 		// Making time works as the upgrade level: 8, 6, 4 and 3 map to 0/3, 1/3, 2/3 and 3/3. Any
 		// other stored value, including the 0 that PlayerPrefs.GetInt returns for a missing key,
@@ -47,7 +47,7 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine2.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0;
 			UpgradeMachine2.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="0/3";
 			UpgradeMachine2.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="5000";
-			UpgradListObj2.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(false);
+			UpgradeListObj2.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(false);
 			break;
 		case 6:
 			// 0.33f and 0.67f stand for thirds (1/3 ≈ 0.33), so the bar matches the "1/3" and
@@ -55,7 +55,7 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine2.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0.33f;
 			UpgradeMachine2.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="1/3";
 			UpgradeMachine2.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="8000";
-			UpgradListObj2.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
 			break;
 		case 4:
 			UpgradeMachine2.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0.67f;
@@ -63,8 +63,8 @@ public partial class store_beach : MonoBehaviour {
 			// The pan upgrade price runs 5000 → 8000 → 10000. Juice runs 5000 → 8000 → 9000 and
 			// tandoor 5000 → 6000 → 8000, so the three switches cannot share one price table.
 			UpgradeMachine2.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="10000";
-			UpgradListObj2.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
 			break;
 		case 3:
 			UpgradeMachine2.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=1;
@@ -73,9 +73,9 @@ public partial class store_beach : MonoBehaviour {
 			// marker is shown in its place.
 			UpgradeMachine2.transform.FindChild("upgrade_data/upgrade_btn").gameObject.SetActive(false);
 			UpgradeMachine2.transform.FindChild("upgrade_data/upgraded").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("upgrade_data/upgrade_level3/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("upgrade_data/upgrade_level3/fill").gameObject.SetActive(true);
 			break;
 		}
 		
@@ -86,20 +86,20 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine1.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0;
 			UpgradeMachine1.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="0/3";
 			UpgradeMachine1.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="5000";
-			UpgradListObj1.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(false);
+			UpgradeListObj1.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(false);
 			break;
 		case 6:
 			UpgradeMachine1.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0.33f;
 			UpgradeMachine1.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="1/3";
 			UpgradeMachine1.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="8000";
-			UpgradListObj1.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
 			break;
 		case 4:
 			UpgradeMachine1.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0.67f;
 			UpgradeMachine1.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="2/3";
 			UpgradeMachine1.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="9000";
-			UpgradListObj1.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
 			break;
 			
 		case 3:
@@ -107,9 +107,9 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine1.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="3/3";
 			UpgradeMachine1.transform.FindChild("upgrade_data/upgrade_btn").gameObject.SetActive(false);
 			UpgradeMachine1.transform.FindChild("upgrade_data/upgraded").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("upgrade_data/upgrade_level3/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("upgrade_data/upgrade_level3/fill").gameObject.SetActive(true);
 			break;
 		}
 		
@@ -120,29 +120,29 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine3.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0;
 			UpgradeMachine3.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="0/3";
 			UpgradeMachine3.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="5000";
-			UpgradListObj3.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(false);
+			UpgradeListObj3.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(false);
 			break;
 		case 6:
 			UpgradeMachine3.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0.33f;
 			UpgradeMachine3.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="1/3";
 			UpgradeMachine3.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="6000";
-			UpgradListObj3.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj3.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
 			break;
 		case 4:
 			UpgradeMachine3.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0.67f;
 			UpgradeMachine3.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="2/3";
 			UpgradeMachine3.transform.FindChild("upgrade_data/upgrade_btn/amount").gameObject.GetComponent<UILabel>().text="8000";
-			UpgradListObj3.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
-			UpgradListObj3.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj3.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj3.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
 			break;
 		case 3:
 			UpgradeMachine3.transform.FindChild("upgrade_data/bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=1;
 			UpgradeMachine3.transform.FindChild("upgrade_data/bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="3/3";
 			UpgradeMachine3.transform.FindChild("upgrade_data/upgrade_btn").gameObject.SetActive(false);
 			UpgradeMachine3.transform.FindChild("upgrade_data/upgraded").gameObject.SetActive(true);
-			UpgradListObj3.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
-			UpgradListObj3.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
-			UpgradListObj3.transform.FindChild("upgrade_data/upgrade_level3/fill").gameObject.SetActive(true);
+			UpgradeListObj3.transform.FindChild("upgrade_data/upgrade_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj3.transform.FindChild("upgrade_data/upgrade_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj3.transform.FindChild("upgrade_data/upgrade_level3/fill").gameObject.SetActive(true);
 			break;
 		}
 		
@@ -160,7 +160,7 @@ public partial class store_beach : MonoBehaviour {
 			// The shown price is for the next plate: 1200 at one owned, then 1500 and 1800. At 4/4
 			// the buy button gives way to "Buy_btn_label".
 			UpgradeMachine4.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="1200";
-			UpgradListObj4.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
 			break;
 		case 2:
 			UpgradeMachine4.transform.FindChild("icon/icon2").gameObject.SetActive(true);
@@ -169,8 +169,8 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine4.transform.FindChild("bar_bas/bar_fill").GetComponent<UI2DSprite>().fillAmount=0.5f;
 			UpgradeMachine4.transform.FindChild("bar_bas/bar_value").GetComponent<UILabel>().text="2/4";
 			UpgradeMachine4.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="1500";
-			UpgradListObj4.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj4.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
 			break;
 		case 3:
 			UpgradeMachine4.transform.FindChild("icon/icon2").gameObject.SetActive(true);
@@ -179,9 +179,9 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine4.transform.FindChild("bar_bas/bar_fill").GetComponent<UI2DSprite>().fillAmount=0.75f;
 			UpgradeMachine4.transform.FindChild("bar_bas/bar_value").GetComponent<UILabel>().text="3/4";
 			UpgradeMachine4.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="1800";
-			UpgradListObj4.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj4.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
-			UpgradListObj4.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
 			break;
 		case 4:
 			UpgradeMachine4.transform.FindChild("icon/icon2").gameObject.SetActive(true);
@@ -191,10 +191,10 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine4.transform.FindChild("bar_bas/bar_value").GetComponent<UILabel>().text="4/4";
 			UpgradeMachine4.transform.FindChild("buy_btn").gameObject.SetActive(false);
 			UpgradeMachine4.transform.FindChild("Buy_btn_label").gameObject.SetActive(true);
-			UpgradListObj4.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj4.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
-			UpgradListObj4.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
-			UpgradListObj4.transform.FindChild("buy_data/buy_level4/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
+			UpgradeListObj4.transform.FindChild("buy_data/buy_level4/fill").gameObject.SetActive(true);
 			break;
 		}
 		
@@ -205,7 +205,7 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine5.transform.FindChild("bar_bas/bar_fill").GetComponent<UI2DSprite>().fillAmount=0.5f;
 			UpgradeMachine5.transform.FindChild("bar_bas/bar_value").GetComponent<UILabel>().text="1/2";
 			UpgradeMachine5.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="2200";
-			UpgradListObj5.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj5.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
 		}
 		
 		else if(PlayerPrefs.GetInt("plateType2Count_beach")==2)
@@ -217,8 +217,8 @@ public partial class store_beach : MonoBehaviour {
 			// other buy tiers use.
 			UpgradeMachine5.transform.FindChild("Buy_btn_label").gameObject.SetActive(true);
 			UpgradeMachine5.transform.FindChild("buy_btn").gameObject.SetActive(false);
-			UpgradListObj5.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj5.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj5.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj5.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
 		}
 		
 		// Juice machine count goes 0–3 and has no bar. Progress shows only through icons and list
@@ -229,29 +229,29 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine1.transform.FindChild("icon/icon2").gameObject.SetActive(false);
 			UpgradeMachine1.transform.FindChild("icon/icon3").gameObject.SetActive(false);
 			UpgradeMachine1.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="5000";
-			UpgradListObj1.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(false);
+			UpgradeListObj1.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(false);
 			break;
 		case 1:
 			UpgradeMachine1.transform.FindChild("icon/icon2").gameObject.SetActive(true);
 			UpgradeMachine1.transform.FindChild("icon/icon3").gameObject.SetActive(false);
 			UpgradeMachine1.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="5000";
-			UpgradListObj1.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(false);
+			UpgradeListObj1.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(false);
 			break;
 		case 2:
 			UpgradeMachine1.transform.FindChild("icon/icon3").gameObject.SetActive(true);
 			UpgradeMachine1.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="5000";
-			UpgradListObj1.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
 			break;
 		case 3:
 			UpgradeMachine1.transform.FindChild("icon/icon2").gameObject.SetActive(true);
 			UpgradeMachine1.transform.FindChild("icon/icon3").gameObject.SetActive(true);
 			UpgradeMachine1.transform.FindChild("buy_btn").gameObject.SetActive(false);
 			UpgradeMachine1.transform.FindChild("Buy_btn_label").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
-			UpgradListObj1.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj1.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
 			break;
 		}
 		
@@ -263,21 +263,21 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine2.transform.FindChild("icon/icon2").gameObject.SetActive(true);
 			// Pan unit price rises 4000 → 5000 → 6000 with each pan owned.
 			UpgradeMachine2.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="4000";
-			UpgradListObj2.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
 			break;
 		case 2:
 			UpgradeMachine2.transform.FindChild("icon/icon2").gameObject.SetActive(false);
 			UpgradeMachine2.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="5000";
-			UpgradListObj2.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
 			break;
 		case 3:
 			UpgradeMachine2.transform.FindChild("icon/icon3").gameObject.SetActive(false);
 			UpgradeMachine2.transform.FindChild("icon/icon2").gameObject.SetActive(false);
 			UpgradeMachine2.transform.FindChild("buy_btn/amount").GetComponent<UILabel>().text="6000";
-			UpgradListObj2.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
 			break;
 		case 4:
 			UpgradeMachine2.transform.FindChild("icon/icon4").gameObject.SetActive(false);
@@ -285,10 +285,10 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine2.transform.FindChild("icon/icon2").gameObject.SetActive(false);
 			UpgradeMachine2.transform.FindChild("buy_btn").gameObject.SetActive(false);
 			UpgradeMachine2.transform.FindChild("Buy_btn_label").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
-			UpgradListObj2.transform.FindChild("buy_data/buy_level4/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level3/fill").gameObject.SetActive(true);
+			UpgradeListObj2.transform.FindChild("buy_data/buy_level4/fill").gameObject.SetActive(true);
 			break;
 		}
 		
@@ -301,15 +301,15 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine6.transform.FindChild("bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="0/2";
 			UpgradeMachine6.transform.FindChild("icon/icon1").gameObject.SetActive(true);;
 			UpgradeMachine6.transform.FindChild("buy_btn/amount").gameObject.GetComponent<UILabel>().text="4700";
-			UpgradListObj6.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(false);
+			UpgradeListObj6.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(false);
 			break;
 		case 1:
 			UpgradeMachine6.transform.FindChild("bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=0.5f;
 			UpgradeMachine6.transform.FindChild("bar_bas/bar_value").gameObject.GetComponent<UILabel>().text="1/2";
 			UpgradeMachine6.transform.FindChild("icon/icon1").gameObject.SetActive(false);
 			UpgradeMachine6.transform.FindChild("buy_btn/amount").gameObject.GetComponent<UILabel>().text="5700";
-			UpgradListObj6.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj6.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(false);
+			UpgradeListObj6.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj6.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(false);
 			break;
 		case 2:
 			UpgradeMachine6.transform.FindChild("bar_bas/bar_fill").gameObject.GetComponent<UI2DSprite>().fillAmount=1;
@@ -318,8 +318,8 @@ public partial class store_beach : MonoBehaviour {
 			UpgradeMachine6.transform.FindChild("icon/icon2").gameObject.SetActive(false);
 			UpgradeMachine6.transform.FindChild("buy_btn").gameObject.SetActive(false);
 			UpgradeMachine6.transform.FindChild("Buy_btn_label").gameObject.SetActive(true);
-			UpgradListObj6.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
-			UpgradListObj6.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
+			UpgradeListObj6.transform.FindChild("buy_data/buy_level1/fill").gameObject.SetActive(true);
+			UpgradeListObj6.transform.FindChild("buy_data/buy_level2/fill").gameObject.SetActive(true);
 			break;
 		}
 		
