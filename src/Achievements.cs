@@ -633,7 +633,7 @@ public class Achievements : MonoBehaviour
             // Claimed achievements get no row at all. Because of this outer check, the inner
             // saveString checks always take the unclaimed branch, and "achievementCompleted" is
             // never shown for a new row.
-            if (!("|" + saveString).Contains("|" + engine_script.achieve_str_name[i] + "|"))
+            if (!isClaimed(saveString, engine_script.achieve_str_name[i]))
             {
                 childGenerated_count++;
                 generateChild[i] = Instantiate(Resources.Load("achievement_array")) as GameObject;
@@ -659,7 +659,7 @@ public class Achievements : MonoBehaviour
                     }
                     else
                     {
-                        if (!("|" + saveString).Contains("|" + engine_script.achieve_str_name[i] + "|"))
+                        if (!isClaimed(saveString, engine_script.achieve_str_name[i]))
                         {
                             generateChild[i].transform.FindChild("claimBtn").gameObject.SetActive(true);
                             generateChild[i].transform.FindChild("claimBtn").gameObject.GetComponent<UIButtonMessage>().target = gameObject;
@@ -686,7 +686,7 @@ public class Achievements : MonoBehaviour
                     else
                     {
                         generateChild[i].transform.FindChild("icon").gameObject.GetComponent<UI2DSprite>().sprite2D = icon_able;
-                        if (!("|" + saveString).Contains("|" + engine_script.achieve_str_name[i] + "|"))
+                        if (!isClaimed(saveString, engine_script.achieve_str_name[i]))
                         {
                             generateChild[i].transform.FindChild("claimBtn").gameObject.GetComponent<UIButtonMessage>().target = gameObject;
                             generateChild[i].transform.FindChild("claimBtn").gameObject.SetActive(true);
@@ -807,7 +807,7 @@ public class Achievements : MonoBehaviour
                 // The claim is recorded by appending the name and a "|" to one string. A name
                 // counts as claimed only between two separators, so "Daily Bonus Earning" stays
                 // unclaimed after "Master of Daily Bonus Earning" is claimed.
-                if (!("|" + saveString).Contains("|" + key + "|"))
+                if (!isClaimed(saveString, key))
                 {
                     saveString = PlayerPrefs.GetString("saveString") + key + "|";
                     PlayerPrefs.SetString("saveString", saveString);
@@ -857,6 +857,12 @@ public class Achievements : MonoBehaviour
         g.transform.parent.FindChild("achievementCompleted").gameObject.SetActive(true);
         g.transform.parent.FindChild("claimBtn").gameObject.SetActive(false);
 
+    }
+
+    // "saveString" holds each claimed name followed by "|"; a name counts only between separators.
+    bool isClaimed(string saveString, string name)
+    {
+        return ("|" + saveString).Contains("|" + name + "|");
     }
 
     /// <summary>
